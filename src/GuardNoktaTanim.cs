@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace LorroTia
+{
+    public partial class GuardNoktaTanim : Form
+    {
+    }
+}

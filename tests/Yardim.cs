@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LorroTia.MyFunctions;
+using Mono.Data.Sqlite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -75,6 +77,21 @@ namespace LorroTia.Tests
                 islem();
             }
             return mesajlar;
+        }
+
+        /// <summary>
+        /// Runs SQL on the database that [Database] Yol names, beside the program's own code.
+        /// </summary>
+        public static DataTable Tablo(string sql)
+        {
+            string yol = new FileIniOparetions().ReadIni("Database", "Yol", ExeKlasor + "\\Settings\\Databases\\DatabaseSettings.ini");
+            DataTable tablo = new DataTable();
+            using (SqliteConnection baglanti = new SqliteConnection("Data Source=" + yol))
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter(sql, baglanti))
+            {
+                adapter.Fill(tablo);
+            }
+            return tablo;
         }
 
         public static T Bul<T>(Control sahip, string ad) where T : Control

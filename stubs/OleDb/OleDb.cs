@@ -10,7 +10,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -20,23 +19,17 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         internal SqliteConnection Sqlite;
+        readonly string connectionString;
 
         public OleDbConnection(string connectionString)
         {
-            ConnectionString = connectionString;
-        }
-
-        public string ConnectionString { get; set; }
-
-        public ConnectionState State
-        {
-            get { return Sqlite == null ? ConnectionState.Closed : Sqlite.State; }
+            this.connectionString = connectionString;
         }
 
         public void Open()
         {
             string dosya = null;
-            foreach (string parca in ConnectionString.Split(';'))
+            foreach (string parca in connectionString.Split(';'))
             {
                 int esit = parca.IndexOf('=');
                 if (esit > 0 && string.Equals(parca.Substring(0, esit).Trim(), "Data Source", StringComparison.OrdinalIgnoreCase))
@@ -83,11 +76,6 @@ namespace System.Data.OleDb
     {
         internal readonly List<object> Values = new List<object>();
 
-        public int Count
-        {
-            get { return Values.Count; }
-        }
-
         /// <summary>
         /// Adds a value for the next "?" of the command; the name is ignored.
         /// </summary>
@@ -95,31 +83,27 @@ namespace System.Data.OleDb
         {
             Values.Add(value);
         }
-
-        public void Clear()
-        {
-            Values.Clear();
-        }
     }
 
     public class OleDbCommand : IDisposable
     {
         static readonly Regex AccessTarihi = new Regex(@"#(\d{4}-\d{2}-\d{2})#", RegexOptions.CultureInvariant);
 
+        readonly string commandText;
+        readonly OleDbConnection connection;
+
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
-            CommandText = cmdText;
-            Connection = connection;
+            commandText = cmdText;
+            this.connection = connection;
             Parameters = new OleDbParameterCollection();
         }
 
-        public string CommandText { get; set; }
-        public OleDbConnection Connection { get; set; }
         public OleDbParameterCollection Parameters { get; private set; }
 
         internal SqliteCommand Hazirla()
         {
-            SqliteCommand komut = new SqliteCommand(AccessTarihi.Replace(CommandText, "'$1'"), Connection.Sqlite);
+            SqliteCommand komut = new SqliteCommand(AccessTarihi.Replace(commandText, "'$1'"), connection.Sqlite);
             foreach (object deger in Parameters.Values)
             {
                 komut.Parameters.Add(new SqliteParameter { Value = deger ?? DBNull.Value });
@@ -132,14 +116,6 @@ namespace System.Data.OleDb
             using (SqliteCommand komut = Hazirla())
             {
                 return komut.ExecuteNonQuery();
-            }
-        }
-
-        public object ExecuteScalar()
-        {
-            using (SqliteCommand komut = Hazirla())
-            {
-                return komut.ExecuteScalar();
             }
         }
 
@@ -173,16 +149,6 @@ namespace System.Data.OleDb
         public object this[string name]
         {
             get { return okuyucu[name]; }
-        }
-
-        public object this[int i]
-        {
-            get { return okuyucu[i]; }
-        }
-
-        public void Close()
-        {
-            okuyucu.Close();
         }
 
         public void Dispose()

@@ -303,11 +303,13 @@ namespace LorroTia
          
         }
         /// <summary>
-        /// Application.Exit ends the whole application, including the other forms.
+        /// Application.Exit ends the whole application, including the other forms. When the
+        /// closing comes from Application.Exit itself it is not called again, which would close
+        /// this form again without end.
         /// </summary>
         private void MasterForm_FormClosing(object sender, FormClosingEventArgs e) //during closing the form
         {
-          Application.Exit();//bütün panellerdeki bütün programları oslto sonlandırdı
+          if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();//bütün panellerdeki bütün programları oslto sonlandırdı
            
         }
         private void panel9_Click(object sender, EventArgs e)//ayarlar panelin üzerinde tıklanF

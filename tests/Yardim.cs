@@ -51,6 +51,7 @@ namespace LorroTia.Tests
             File.Copy(Path.Combine(ExeKlasor, "Data", "Guard.sql"), Path.Combine(klasor, "Guard.sql"));
             string ayarlar = ExeKlasor + "\\Settings\\Databases\\";
             new FileIniOparetions().WriteIni("Database", "Yol", Path.Combine(klasor, "Guard.mdb"), ayarlar + "DatabaseSettings.ini", ayarlar);
+            new DatabaseOperations().ConnectionAccess().Dispose();
             return klasor;
         }
 
@@ -92,6 +93,16 @@ namespace LorroTia.Tests
                 adapter.Fill(tablo);
             }
             return tablo;
+        }
+
+        public static void Calistir(string sql)
+        {
+            string yol = new FileIniOparetions().ReadIni("Database", "Yol", ExeKlasor + "\\Settings\\Databases\\DatabaseSettings.ini");
+            using (SqliteConnection baglanti = new SqliteConnection("Data Source=" + yol))
+            {
+                baglanti.Open();
+                new SqliteCommand(sql, baglanti).ExecuteNonQuery();
+            }
         }
 
         public static T Bul<T>(Control sahip, string ad) where T : Control

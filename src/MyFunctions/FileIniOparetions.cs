@@ -65,7 +65,7 @@ namespace LorroTia.MyFunctions
                 if (esit > 0 && Ayni(s.Substring(0, esit), key))
                 {
                     satirlar[i] = key.Trim() + "=" + value;
-                    File.WriteAllLines(file, satirlar, Encoding.UTF8);
+                    File.WriteAllLines(file, satirlar, new UTF8Encoding(false));
                     return;
                 }
                 if (s.Length > 0) son = i;
@@ -77,7 +77,7 @@ namespace LorroTia.MyFunctions
             }
             // A new key goes after the last line of its section.
             satirlar.Insert(son + 1, key.Trim() + "=" + value);
-            File.WriteAllLines(file, satirlar, Encoding.UTF8);
+            File.WriteAllLines(file, satirlar, new UTF8Encoding(false));
         }
 
         private static bool Ayni(string a, string b)

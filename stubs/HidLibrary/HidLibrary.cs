@@ -76,11 +76,18 @@ namespace HidLibrary
     public static class HidDevices
     {
         /// <summary>
-        /// Every HID device on this machine.
+        /// Every HID device on this machine, and the stand-in reader when GUARD_READER names its
+        /// file.
         /// </summary>
         public static IEnumerable<HidDevice> Enumerate()
         {
-            return HidSharp.DeviceList.Local.GetHidDevices().Select(d => (HidDevice)new HidSharpDevice(d)).ToList();
+            List<HidDevice> aygitlar = HidSharp.DeviceList.Local.GetHidDevices().Select(d => (HidDevice)new HidSharpDevice(d)).ToList();
+            string okuyucu = Environment.GetEnvironmentVariable("GUARD_READER");
+            if (!string.IsNullOrEmpty(okuyucu))
+            {
+                aygitlar.Add(new ReaderFile(okuyucu));
+            }
+            return aygitlar;
         }
     }
 

@@ -1,8 +1,12 @@
-using System.Windows.Forms;
-
 namespace LorroTia
 {
-    public partial class GuardNoktaTanim : Form
+    /// <summary>
+    /// Defines the checkpoints.
+    /// </summary>
+    public partial class GuardNoktaTanim : TanimFormu
     {
+        public GuardNoktaTanim() : base("noktalar", "NoktaId", "NoktaAdi", "NoktaKartId", "PointForm")
+        {
+        }
     }
 }

@@ -1,8 +1,12 @@
-using System.Windows.Forms;
-
 namespace LorroTia
 {
-    public partial class GuardOlayTanim : Form
+    /// <summary>
+    /// Defines the event cards.
+    /// </summary>
+    public partial class GuardOlayTanim : TanimFormu
     {
+        public GuardOlayTanim() : base("olaytanim", "OlayTanimId", "OlayTanimKartAd", "OlayTanimKartId", "EventForm")
+        {
+        }
     }
 }

@@ -1,8 +1,14 @@
-using System.Windows.Forms;
-
 namespace LorroTia
 {
-    public partial class GuardsBekciTanim : Form
+    /// <summary>
+    /// Defines the guards; a new guard is not active (Aktif = 'H').
+    /// </summary>
+    public partial class GuardsBekciTanim : TanimFormu
     {
+        public GuardsBekciTanim() : base("bekciler", "BekciId", "BekciAd", "BekciKartId", "GuardForm")
+        {
+            EkKolonlar = ",Aktif";
+            EkDegerler = ",'H'";
+        }
     }
 }

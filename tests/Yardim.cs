@@ -61,23 +61,40 @@ namespace LorroTia.Tests
         /// </summary>
         public static List<string> Mesajlar(Action islem)
         {
-            List<string> mesajlar = new List<string>();
             FieldInfo metin = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
                 .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return Pencereler(islem, f => metin.DeclaringType.IsInstanceOfType(f) ? (string)metin.GetValue(f) : null);
+        }
+
+        /// <summary>
+        /// The same for report previews: the text each one showed.
+        /// </summary>
+        public static List<string> Onizlemeler(Action islem)
+        {
+            return Pencereler(islem, f => f.Controls.Count == 1 && f.Controls[0] is TextBox && ((TextBox)f.Controls[0]).ReadOnly ? f.Controls[0].Text : null);
+        }
+
+        static List<string> Pencereler(Action islem, Func<Form, string> metin)
+        {
+            List<string> metinler = new List<string>();
             using (Timer zamanlayici = new Timer { Interval = 50 })
             {
                 zamanlayici.Tick += (s, e) =>
                 {
-                    foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => metin.DeclaringType.IsInstanceOfType(f)).ToList())
+                    foreach (Form pencere in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        mesajlar.Add((string)metin.GetValue(kutu));
-                        kutu.Close();
+                        string yazi = metin(pencere);
+                        if (yazi != null)
+                        {
+                            metinler.Add(yazi);
+                            pencere.Close();
+                        }
                     }
                 };
                 zamanlayici.Start();
                 islem();
             }
-            return mesajlar;
+            return metinler;
         }
 
         /// <summary>

@@ -102,3 +102,7 @@ CREATE TABLE TurRaporu (
     Bilgi TEXT,
     Aciklama TEXT
 );
+CREATE TABLE RaporTarih (
+    Baslangic TEXT,
+    Bitis TEXT
+);

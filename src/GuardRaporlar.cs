@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Data.OleDb;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 
@@ -15,6 +18,7 @@ namespace LorroTia
         MyFunctions.FileIniOparetions IniIslemler = new MyFunctions.FileIniOparetions();
         string dilyol;
         string secilidil;
+        string INImsgNoTour;
 
         public GuardRaporlar()
         {
@@ -37,6 +41,21 @@ namespace LorroTia
             button3.Text = IniIslemler.ReadIni("ReportsForm", "msgEventReport", dilyol + secilidil + ".ini");
             button4.Text = IniIslemler.ReadIni("ReportsForm", "msgShockReport", dilyol + secilidil + ".ini");
             button5.Text = IniIslemler.ReadIni("ReportsForm", "msgInOutReport", dilyol + secilidil + ".ini");
+            label4.Text = IniIslemler.ReadIni("ReportsForm", "msgTour", dilyol + secilidil + ".ini");
+            button6.Text = IniIslemler.ReadIni("ReportsForm", "msgTourReport", dilyol + secilidil + ".ini");
+            button7.Text = IniIslemler.ReadIni("ReportsForm", "msgNoControlReport", dilyol + secilidil + ".ini");
+            INImsgNoTour = IniIslemler.ReadIni("ReportsForm", "msgNoTour", dilyol + secilidil + ".ini");
+            OleDbConnection con = DataIslemler.ConnectionAccess();
+            OleDbCommand cmd = new OleDbCommand("select distinct TurAdi from turtanim order by TurAdi", con);
+            OleDbDataReader dr = cmd.ExecuteReader();
+            while (dr.Read())
+            {
+                comboBox1.Items.Add(dr["TurAdi"].ToString());
+            }
+            dr.Dispose();
+            cmd.Dispose();
+            con.Close();
+            con.Dispose();
             Opacity = 0;
             FormOpen.Start();
             Cursor.Current = Cursors.Default;
@@ -111,6 +130,92 @@ namespace LorroTia
         {
             HareketlerRaporu rapor = new HareketlerRaporu();
             rapor.genelsql = GenelSql("");
+            rapor.tarihsql = TarihMetni();
+            rapor.ShowPreviewDialog();
+        }
+
+        /// <summary>
+        /// Fills TurRaporu for the chosen range and tour: each patrol of the range (the scans
+        /// with one AdSoyad and one DevriyeTarih, in import order) gets a Kimlik and a row for
+        /// each checkpoint of the tour, in Sira order, with its first scan there, or 'Kontrol
+        /// Edilmemiş' where it has none. A checkpoint that comes earlier in the tour than the
+        /// tour checkpoint scanned just before it is marked 'Sıra Hata'.
+        /// </summary>
+        void TurRaporuDoldur(string tur)
+        {
+            string sql = GenelSql("");
+            OleDbConnection con = DataIslemler.ConnectionAccess();
+            List<string> noktalar = new List<string>();
+            OleDbCommand cmd = new OleDbCommand("select NoktaAdi from turtanim where TurAdi=? order by TurTanimId", con);
+            cmd.Parameters.AddWithValue("@TurAdi", tur);
+            OleDbDataReader dr = cmd.ExecuteReader();
+            while (dr.Read())
+            {
+                noktalar.Add(dr["NoktaAdi"].ToString());
+            }
+            dr.Dispose();
+            cmd.Dispose();
+            cmd = new OleDbCommand("delete from TurRaporu", con);
+            cmd.ExecuteNonQuery();
+            cmd.Dispose();
+            DataTable dt = new DataTable();
+            OleDbDataAdapter da = new OleDbDataAdapter(sql, con);
+            da.Fill(dt);
+            int kimlik = 0;
+            foreach (var devriye in dt.Rows.Cast<DataRow>().GroupBy(r => r["AdSoyad"].ToString() + "\u0001" + r["DevriyeTarih"].ToString()))
+            {
+                kimlik++;
+                List<DataRow> taramalar = devriye.Where(r => noktalar.Contains(r["Nokta"].ToString())).ToList();
+                for (int i = 0; i < noktalar.Count; i++)
+                {
+                    int ilk = taramalar.FindIndex(r => r["Nokta"].ToString() == noktalar[i]);
+                    DataRow tarama = ilk >= 0 ? taramalar[ilk] : null;
+                    string aciklama = "Kontrol Edilmemiş";
+                    if (tarama != null)
+                    {
+                        aciklama = ilk > 0 && i < noktalar.IndexOf(taramalar[ilk - 1]["Nokta"].ToString()) ? "Sıra Hata" : "";
+                    }
+                    cmd = new OleDbCommand("insert into TurRaporu (Kimlik,Devriye,TurTarih,TurSaat,NoktaAdi,Tarih,Saat,Sure,Bilgi,Aciklama) values (?,?,?,?,?,?,?,?,?,?)", con);
+                    cmd.Parameters.AddWithValue("@Kimlik", kimlik.ToString());
+                    cmd.Parameters.AddWithValue("@Devriye", devriye.First()["AdSoyad"].ToString());
+                    cmd.Parameters.AddWithValue("@TurTarih", devriye.First()["DevriyeTarih"].ToString());
+                    cmd.Parameters.AddWithValue("@TurSaat", devriye.First()["DevriyeSaat"].ToString());
+                    cmd.Parameters.AddWithValue("@NoktaAdi", noktalar[i]);
+                    cmd.Parameters.AddWithValue("@Tarih", tarama == null ? "" : tarama["Tarih"].ToString());
+                    cmd.Parameters.AddWithValue("@Saat", tarama == null ? "" : tarama["Saat"].ToString());
+                    cmd.Parameters.AddWithValue("@Sure", tarama == null ? "" : tarama["Sure"].ToString());
+                    cmd.Parameters.AddWithValue("@Bilgi", tarama == null ? "" : tarama["Bilgi"].ToString());
+                    cmd.Parameters.AddWithValue("@Aciklama", aciklama);
+                    cmd.ExecuteNonQuery();
+                    cmd.Dispose();
+                }
+            }
+            con.Close();
+            con.Dispose();
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            if (comboBox1.SelectedIndex < 0)
+            {
+                MessageBox.Show(INImsgNoTour);
+                return;
+            }
+            TurRaporuDoldur(comboBox1.SelectedItem.ToString());
+            TurRaporu rapor = new TurRaporu();
+            rapor.tarihsql = TarihMetni();
+            rapor.ShowPreviewDialog();
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+            if (comboBox1.SelectedIndex < 0)
+            {
+                MessageBox.Show(INImsgNoTour);
+                return;
+            }
+            TurRaporuDoldur(comboBox1.SelectedItem.ToString());
+            KontrolEdilmeyenNoktaRaporu rapor = new KontrolEdilmeyenNoktaRaporu();
             rapor.tarihsql = TarihMetni();
             rapor.ShowPreviewDialog();
         }

@@ -106,3 +106,9 @@ CREATE TABLE RaporTarih (
     Baslangic TEXT,
     Bitis TEXT
 );
+CREATE TABLE turtanim (
+    TurTanimId INTEGER PRIMARY KEY AUTOINCREMENT,
+    TurAdi TEXT,
+    Sira TEXT,
+    NoktaAdi TEXT
+);

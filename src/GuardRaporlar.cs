@@ -12,7 +12,7 @@ namespace LorroTia
     /// Picks a date range and shows a report of the scans in it. The range is written to the
     /// one-row table RaporTarih, which the reports' queries read.
     /// </summary>
-    public partial class GuardRaporlar : Form
+    public partial class GuardRaporlar : KoyuForm
     {
         MyFunctions.DatabaseOperations DataIslemler = new MyFunctions.DatabaseOperations();
         MyFunctions.FileIniOparetions IniIslemler = new MyFunctions.FileIniOparetions();
@@ -24,10 +24,6 @@ namespace LorroTia
         {
             InitializeComponent();
         }
-
-        int Move = 0;
-        int Mouse_X;
-        int Mouse_Y;
 
         private void GuardRaporlar_Load(object sender, EventArgs e)
         {
@@ -218,36 +214,6 @@ namespace LorroTia
             KontrolEdilmeyenNoktaRaporu rapor = new KontrolEdilmeyenNoktaRaporu();
             rapor.tarihsql = TarihMetni();
             rapor.ShowPreviewDialog();
-        }
-
-        private void panel15_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void FormOpen_Tick(object sender, EventArgs e)
-        {
-            if (this.Opacity < 1) { this.Opacity = this.Opacity + 0.075; } else { FormOpen.Stop(); }
-        }
-
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
-        {
-            Move = 1;
-            Mouse_X = e.X;
-            Mouse_Y = e.Y;
-        }
-
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (Move == 1)
-            {
-                this.SetDesktopLocation(MousePosition.X - Mouse_X, MousePosition.Y - Mouse_Y);
-            }
-        }
-
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
-        {
-            Move = 0;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace LorroTia
     /// Defines the tours: a name and the checkpoints in the order they are to be scanned, kept in
     /// turtanim one row a checkpoint with Sira 1..n.
     /// </summary>
-    public partial class GuardTurTanim : Form
+    public partial class GuardTurTanim : KoyuForm
     {
         MyFunctions.DatabaseOperations DataIslemler = new MyFunctions.DatabaseOperations();
         MyFunctions.FileIniOparetions IniIslemler = new MyFunctions.FileIniOparetions();
@@ -25,10 +25,6 @@ namespace LorroTia
         {
             InitializeComponent();
         }
-
-        int Move = 0;
-        int Mouse_X;
-        int Mouse_Y;
 
         private void GuardTurTanim_Load(object sender, EventArgs e)
         {
@@ -167,36 +163,6 @@ namespace LorroTia
             con.Close();
             con.Dispose();
             TurlariListele();
-        }
-
-        private void panel15_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void FormOpen_Tick(object sender, EventArgs e)
-        {
-            if (this.Opacity < 1) { this.Opacity = this.Opacity + 0.075; } else { FormOpen.Stop(); }
-        }
-
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
-        {
-            Move = 1;
-            Mouse_X = e.X;
-            Mouse_Y = e.Y;
-        }
-
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (Move == 1)
-            {
-                this.SetDesktopLocation(MousePosition.X - Mouse_X, MousePosition.Y - Mouse_Y);
-            }
-        }
-
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
-        {
-            Move = 0;
         }
     }
 }

@@ -8,7 +8,7 @@ namespace LorroTia
     /// The first window: the user name and password are compared with [SignIn] UserName and
     /// Password in Settings\SignIn\SignInSettings.ini beside the executable.
     /// </summary>
-    public partial class SignIn : Form
+    public partial class SignIn : KoyuForm
     {
         MyFunctions.FileIniOparetions IniIslemler = new MyFunctions.FileIniOparetions();
         string dilyol;
@@ -21,10 +21,6 @@ namespace LorroTia
         {
             InitializeComponent();
         }
-
-        int Move = 0;
-        int Mouse_X;
-        int Mouse_Y;
 
         private void SignIn_Load(object sender, EventArgs e)
         {
@@ -61,36 +57,6 @@ namespace LorroTia
             Hide();
             MasterForm frm = new MasterForm();
             frm.Show();
-        }
-
-        private void panel15_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void FormOpen_Tick(object sender, EventArgs e)
-        {
-            if (this.Opacity < 1) { this.Opacity = this.Opacity + 0.075; } else { FormOpen.Stop(); }
-        }
-
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
-        {
-            Move = 1;
-            Mouse_X = e.X;
-            Mouse_Y = e.Y;
-        }
-
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (Move == 1)
-            {
-                this.SetDesktopLocation(MousePosition.X - Mouse_X, MousePosition.Y - Mouse_Y);
-            }
-        }
-
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
-        {
-            Move = 0;
         }
     }
 }

@@ -11,7 +11,7 @@ namespace LorroTia
     /// names and card ids, a name box and a card id box that offers the cards the reader read and
     /// nothing defines yet (CihazDokuman), and New, Save and Delete.
     /// </summary>
-    public partial class TanimFormu : Form
+    public partial class TanimFormu : KoyuForm
     {
         MyFunctions.DatabaseOperations DataIslemler = new MyFunctions.DatabaseOperations();
         MyFunctions.FileIniOparetions IniIslemler = new MyFunctions.FileIniOparetions();
@@ -38,10 +38,6 @@ namespace LorroTia
             this.kartKolon = kartKolon;
             this.dilBolum = dilBolum;
         }
-
-        int Move = 0;
-        int Mouse_X;
-        int Mouse_Y;
 
         private void TanimFormu_Load(object sender, EventArgs e)
         {
@@ -157,36 +153,6 @@ namespace LorroTia
             con.Close();
             con.Dispose();
             Listele();
-        }
-
-        private void panel15_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void FormOpen_Tick(object sender, EventArgs e)
-        {
-            if (this.Opacity < 1) { this.Opacity = this.Opacity + 0.075; } else { FormOpen.Stop(); }
-        }
-
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
-        {
-            Move = 1;
-            Mouse_X = e.X;
-            Mouse_Y = e.Y;
-        }
-
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (Move == 1)
-            {
-                this.SetDesktopLocation(MousePosition.X - Mouse_X, MousePosition.Y - Mouse_Y);
-            }
-        }
-
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
-        {
-            Move = 0;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace LorroTia
     /// Description of OperationsIni\Wait.ini and closes itself once [Wait] Status there reads
     /// False, which VeriCek writes when the import ends.
     /// </summary>
-    public partial class Wait : Form
+    public partial class Wait : KoyuForm
     {
         MyFunctions.FileIniOparetions IniIslemler = new MyFunctions.FileIniOparetions();
         string waitiniyol;
@@ -18,10 +18,6 @@ namespace LorroTia
         {
             InitializeComponent();
         }
-
-        int Move = 0;
-        int Mouse_X;
-        int Mouse_Y;
 
         private void Wait_Load(object sender, EventArgs e)
         {
@@ -45,31 +41,6 @@ namespace LorroTia
         {
             // Set back, so that the next import waits again instead of closing on this value.
             IniIslemler.WriteIni("Wait", "Status", "True", waitiniyol + "Wait.ini", waitiniyol);
-        }
-
-        private void FormOpen_Tick(object sender, EventArgs e)
-        {
-            if (this.Opacity < 1) { this.Opacity = this.Opacity + 0.075; } else { FormOpen.Stop(); }
-        }
-
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
-        {
-            Move = 1;
-            Mouse_X = e.X;
-            Mouse_Y = e.Y;
-        }
-
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (Move == 1)
-            {
-                this.SetDesktopLocation(MousePosition.X - Mouse_X, MousePosition.Y - Mouse_Y);
-            }
-        }
-
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
-        {
-            Move = 0;
         }
     }
 }

@@ -98,13 +98,17 @@ namespace LorroTia.Tests
         }
 
         /// <summary>
-        /// Runs SQL on the database that [Database] Yol names, beside the program's own code.
+        /// A connection to the database that [Database] Yol names, beside the program's own code.
         /// </summary>
+        static SqliteConnection Baglanti()
+        {
+            return new SqliteConnection("Data Source=" + new FileIniOparetions().ReadIni("Database", "Yol", ExeKlasor + "\\Settings\\Databases\\DatabaseSettings.ini"));
+        }
+
         public static DataTable Tablo(string sql)
         {
-            string yol = new FileIniOparetions().ReadIni("Database", "Yol", ExeKlasor + "\\Settings\\Databases\\DatabaseSettings.ini");
             DataTable tablo = new DataTable();
-            using (SqliteConnection baglanti = new SqliteConnection("Data Source=" + yol))
+            using (SqliteConnection baglanti = Baglanti())
             using (SqliteDataAdapter adapter = new SqliteDataAdapter(sql, baglanti))
             {
                 adapter.Fill(tablo);
@@ -114,8 +118,7 @@ namespace LorroTia.Tests
 
         public static void Calistir(string sql)
         {
-            string yol = new FileIniOparetions().ReadIni("Database", "Yol", ExeKlasor + "\\Settings\\Databases\\DatabaseSettings.ini");
-            using (SqliteConnection baglanti = new SqliteConnection("Data Source=" + yol))
+            using (SqliteConnection baglanti = Baglanti())
             {
                 baglanti.Open();
                 new SqliteCommand(sql, baglanti).ExecuteNonQuery();

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -114,6 +115,44 @@ namespace LorroTia.Tests
 
             Assert.Equal(new object[] { "Tanımsız Tanımsız", "00000000", "Kapı", "2026-12-02 21:10", "21:10", "00:00", "CARSAMBA" },
                 Yardim.Tablo("select AdSoyad,Kartno,Nokta,DevriyeTarih,DevriyeSaat,Sure,Gun from gcdata").Rows.Cast<DataRow>().Single().ItemArray);
+            Kapat(master);
+        }
+
+        [Fact]
+        public void DefinitionsOpenOnlyWithThePassword()
+        {
+            Okuyucu();
+            MasterForm master = Ac(out var mesajlar);
+            Panel pnlT = Yardim.Bul<Panel>(master, "PnlT");
+            Control tanimlar = Yardim.Bul<Control>(master, "bunifuButton1");
+            Action tikla = () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tanimlar, new object[] { EventArgs.Empty });
+            string yanit = null;
+            int sorulan = 0;
+            using (Timer istem = new Timer { Interval = 50 })
+            {
+                // The password prompt is answered and closed as soon as it shows.
+                istem.Tick += (s, e) =>
+                {
+                    foreach (Form pencere in Application.OpenForms.Cast<Form>().Where(f => f.Text == Yardim.Dil("MasterForm", "msgcaption")).ToList())
+                    {
+                        sorulan++;
+                        pencere.Controls.OfType<TextBox>().Single().Text = yanit;
+                        pencere.Close();
+                    }
+                };
+                istem.Start();
+
+                yanit = "yanlis";
+                Assert.Equal(new[] { Yardim.Dil("MasterForm", "msggelen") }, Yardim.Mesajlar(tikla));
+                Assert.False(pnlT.Visible);
+                yanit = "sa";
+                Assert.Empty(Yardim.Mesajlar(tikla));
+                Assert.True(pnlT.Visible);
+                // A click while the definitions show hides them without asking.
+                Assert.Empty(Yardim.Mesajlar(tikla));
+                Assert.False(pnlT.Visible);
+            }
+            Assert.Equal(2, sorulan);
             Kapat(master);
         }
 

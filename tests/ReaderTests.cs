@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -125,34 +126,27 @@ namespace LorroTia.Tests
             MasterForm master = Ac(out var mesajlar);
             Panel pnlT = Yardim.Bul<Panel>(master, "PnlT");
             Control tanimlar = Yardim.Bul<Control>(master, "bunifuButton1");
-            Action tikla = () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tanimlar, new object[] { EventArgs.Empty });
-            string yanit = null;
-            int sorulan = 0;
-            using (Timer istem = new Timer { Interval = 50 })
-            {
-                // The password prompt is answered and closed as soon as it shows.
-                istem.Tick += (s, e) =>
+            string baslik = Yardim.Dil("MasterForm", "msgcaption");
+            List<string> yanitlar = new List<string>();
+            // A click with the password prompt answered and closed as soon as it shows; gives the messages.
+            Func<string, List<string>> tikla = yanit => Yardim.Mesajlar(() => yanitlar.AddRange(Yardim.Pencereler(
+                () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tanimlar, new object[] { EventArgs.Empty }),
+                f =>
                 {
-                    foreach (Form pencere in Application.OpenForms.Cast<Form>().Where(f => f.Text == Yardim.Dil("MasterForm", "msgcaption")).ToList())
-                    {
-                        sorulan++;
-                        pencere.Controls.OfType<TextBox>().Single().Text = yanit;
-                        pencere.Close();
-                    }
-                };
-                istem.Start();
+                    if (f.Text != baslik)
+                        return null;
+                    f.Controls.OfType<TextBox>().Single().Text = yanit;
+                    return yanit;
+                })));
 
-                yanit = "yanlis";
-                Assert.Equal(new[] { Yardim.Dil("MasterForm", "msggelen") }, Yardim.Mesajlar(tikla));
-                Assert.False(pnlT.Visible);
-                yanit = "sa";
-                Assert.Empty(Yardim.Mesajlar(tikla));
-                Assert.True(pnlT.Visible);
-                // A click while the definitions show hides them without asking.
-                Assert.Empty(Yardim.Mesajlar(tikla));
-                Assert.False(pnlT.Visible);
-            }
-            Assert.Equal(2, sorulan);
+            Assert.Equal(new[] { Yardim.Dil("MasterForm", "msggelen") }, tikla("yanlis"));
+            Assert.False(pnlT.Visible);
+            Assert.Empty(tikla("sa"));
+            Assert.True(pnlT.Visible);
+            // A click while the definitions show hides them without asking.
+            Assert.Empty(tikla("sa"));
+            Assert.False(pnlT.Visible);
+            Assert.Equal(new[] { "yanlis", "sa" }, yanitlar);
             Kapat(master);
         }
 

@@ -74,7 +74,10 @@ namespace LorroTia.Tests
             return Pencereler(islem, f => f.Controls.Count == 1 && f.Controls[0] is TextBox && ((TextBox)f.Controls[0]).ReadOnly ? f.Controls[0].Text : null);
         }
 
-        static List<string> Pencereler(Action islem, Func<Form, string> metin)
+        /// <summary>
+        /// Runs the action and closes each window that metin gives a text for, as soon as it shows.
+        /// </summary>
+        public static List<string> Pencereler(Action islem, Func<Form, string> metin)
         {
             List<string> metinler = new List<string>();
             using (Timer zamanlayici = new Timer { Interval = 50 })

@@ -96,7 +96,7 @@ namespace LorroTia
             OleDbConnection baglanti = DataIslemler.ConnectionAccess();
 
             OleDbDataAdapter komut = new OleDbDataAdapter(genelsql, baglanti);
-            DataTable tablo = new DataTable();
+            DataTable tablo = new DataTable("gcdata");
 
             this.DataSource = tablo;
             this.DataAdapter = komut;
@@ -105,6 +105,10 @@ namespace LorroTia
             // the ones the report prints.
             komut.Fill(tablo);
 
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (Band band in Bands)
+                foreach (XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
             // Each binding names a column of the genelsql result; the query must return every
             // column listed here.
             DDevriye.DataBindings.Add("Text", tablo, "gcdata.AdSoyad");

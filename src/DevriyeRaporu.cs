@@ -43,7 +43,7 @@ namespace LorroTia
             GuardRaporlar Ds = new GuardRaporlar();
             OleDbConnection CN = DataIslemler.ConnectionAccess();
             OleDbDataAdapter DA = new OleDbDataAdapter(genelsql, CN);
-            DataTable DT = new DataTable();
+            DataTable DT = new DataTable("gcdata");
             this.DataSource = DT;
             this.DataAdapter = DA;
             this.DataMember = DT.TableName;
@@ -51,8 +51,13 @@ namespace LorroTia
 
             // Each distinct AdSoyad value gets its own group header.
             DevExpress.XtraReports.UI.GroupField GField = new GroupField("AdSoyad");
+            GroupHeader1.GroupFields.Clear();
             GroupHeader1.GroupFields.Add(GField);
 
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (Band band in Bands)
+                foreach (XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
             // The genelsql query must return every column named after the gcdata. prefix, or
             // binding fails.
             GDevriye.DataBindings.Add("Text", DT, "gcdata.AdSoyad");

@@ -210,9 +210,9 @@ namespace LorroTia
         /// <summary>
         /// Sends all 24 slots to the device, one report per slot, and then the ring duration. Each
         /// read may block the UI thread for up to HID_TIMEOUT, so the worst case is 25 × 2000 ms =
-        /// 50 s.
+        /// 50 s. Gives false when no reader was found or opened, or the reader rejected a slot.
         /// </summary>
-        public void alarmKur()
+        public bool alarmKur()
         {
             selectedDevice = -1;
             deviceList = HidDevices.Enumerate().ToArray();
@@ -232,7 +232,7 @@ namespace LorroTia
             if (selectedDevice < 0)
             {
                 MessageBox.Show(INImsgnofindGuard, INImsgError, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             HidDevice device = deviceList[selectedDevice];
@@ -242,122 +242,131 @@ namespace LorroTia
             if (!device.IsOpen)
             {
                 MessageBox.Show(INImsgnofindGuard);
-                return;
+                return false;
             }
             
-            int k;
-            for (k = 1; k < 25; k++)
+            // The device is closed however the slots end, even when a time or the duration
+            // cannot be converted and the exception leaves this method.
+            try
             {
-                string sure="";
-                bool chec=false;
-                switch (k)
+                int k;
+                for (k = 1; k < 25; k++)
                 {
-                    case 1: chec = checkEdit1.Checked; sure = textEdit1.Text; break;
-                    case 2: chec = checkEdit2.Checked; sure = textEdit2.Text; break;
-                    case 3: chec = checkEdit3.Checked; sure = textEdit3.Text; break;
-                    case 4: chec = checkEdit4.Checked; sure = textEdit4.Text; break;
-                    case 5: chec = checkEdit5.Checked; sure = textEdit5.Text; break;
-                    case 6: chec = checkEdit6.Checked; sure = textEdit6.Text; break;
-                    case 7: chec = checkEdit7.Checked; sure = textEdit7.Text; break;
-                    case 8: chec = checkEdit8.Checked; sure = textEdit8.Text; break;
-                    case 9: chec = checkEdit9.Checked; sure = textEdit9.Text; break;
-                    case 10: chec = checkEdit10.Checked; sure = textEdit10.Text; break;
-                    case 11: chec = checkEdit11.Checked; sure = textEdit11.Text; break;
-                    case 12: chec = checkEdit12.Checked; sure = textEdit12.Text; break;
-                    case 13: chec = checkEdit13.Checked; sure = textEdit13.Text; break;
-                    case 14: chec = checkEdit14.Checked; sure = textEdit14.Text; break;
-                    case 15: chec = checkEdit15.Checked; sure = textEdit15.Text; break;
-                    case 16: chec = checkEdit16.Checked; sure = textEdit16.Text; break;
-                    case 17: chec = checkEdit17.Checked; sure = textEdit17.Text; break;
-                    case 18: chec = checkEdit18.Checked; sure = textEdit18.Text; break;
-                    case 19: chec = checkEdit19.Checked; sure = textEdit19.Text; break;
-                    case 20: chec = checkEdit20.Checked; sure = textEdit20.Text; break;
-                    case 21: chec = checkEdit21.Checked; sure = textEdit21.Text; break;
-                    case 22: chec = checkEdit22.Checked; sure = textEdit22.Text; break;
-                    case 23: chec = checkEdit23.Checked; sure = textEdit23.Text; break;
-                    case 24: chec = checkEdit24.Checked; sure = textEdit24.Text; break;
-                }
-                int dataIndex = 0;
-                // Fixed 32-byte report. Bytes 4 and 5 are filled below by index, so the order of
-                // these writes must not change.
-                byte[] writeBuffer = new byte[32];
-                writeBuffer[dataIndex++] = 0x00;                // The first byte is the report number (0).
-                writeBuffer[dataIndex++] = 37;                  // SYN
-                writeBuffer[dataIndex++] = 55;                  // CMD
-                // The slot number is 1–24 and matches the checkEdit/textEdit suffix.
-                writeBuffer[dataIndex++] = (byte)k;             // Zil İndeksi
-                writeBuffer[dataIndex++] = 0;                   // Değer Low
-                writeBuffer[dataIndex++] = 0;                   // Değer High
-                // Bytes 6–8 and the rest of the buffer stay zero.
-                writeBuffer[dataIndex++] = 0;
-                writeBuffer[dataIndex++] = 0;
-                writeBuffer[dataIndex++] = 0;
-
-                if (chec)
-                {
-                    // The mask on these boxes limits text to H:MM or HH:MM with hours 0–23 and
-                    // minutes 00–59. For example, "9:05" splits into 9 and 5 and gives 545.
-                    string[] parcalar = sure.Split(':');
-                    int a = Convert.ToInt32(parcalar[0]);
-                    int b = Convert.ToInt32(parcalar[1]);
-                    if (a < 24 || b < 60)
+                    string sure="";
+                    bool chec=false;
+                    switch (k)
                     {
-                        // Minutes since midnight, low byte first, as BitConverter gives it on
-                        // Windows. For example, "07:30" gives 7*60+30 = 450 = 0x01C2, so byte 4 =
-                        // 0xC2 and byte 5 = 0x01. The mask caps input at 23:59, which is 1439, so
-                        // the value fits in a ushort.
-                        ushort minute = (ushort)((a*60)+b);
-                        byte[] mdata = BitConverter.GetBytes(minute);
-                        writeBuffer[4] = mdata[0];
-                        writeBuffer[5] = mdata[1];
+                        case 1: chec = checkEdit1.Checked; sure = textEdit1.Text; break;
+                        case 2: chec = checkEdit2.Checked; sure = textEdit2.Text; break;
+                        case 3: chec = checkEdit3.Checked; sure = textEdit3.Text; break;
+                        case 4: chec = checkEdit4.Checked; sure = textEdit4.Text; break;
+                        case 5: chec = checkEdit5.Checked; sure = textEdit5.Text; break;
+                        case 6: chec = checkEdit6.Checked; sure = textEdit6.Text; break;
+                        case 7: chec = checkEdit7.Checked; sure = textEdit7.Text; break;
+                        case 8: chec = checkEdit8.Checked; sure = textEdit8.Text; break;
+                        case 9: chec = checkEdit9.Checked; sure = textEdit9.Text; break;
+                        case 10: chec = checkEdit10.Checked; sure = textEdit10.Text; break;
+                        case 11: chec = checkEdit11.Checked; sure = textEdit11.Text; break;
+                        case 12: chec = checkEdit12.Checked; sure = textEdit12.Text; break;
+                        case 13: chec = checkEdit13.Checked; sure = textEdit13.Text; break;
+                        case 14: chec = checkEdit14.Checked; sure = textEdit14.Text; break;
+                        case 15: chec = checkEdit15.Checked; sure = textEdit15.Text; break;
+                        case 16: chec = checkEdit16.Checked; sure = textEdit16.Text; break;
+                        case 17: chec = checkEdit17.Checked; sure = textEdit17.Text; break;
+                        case 18: chec = checkEdit18.Checked; sure = textEdit18.Text; break;
+                        case 19: chec = checkEdit19.Checked; sure = textEdit19.Text; break;
+                        case 20: chec = checkEdit20.Checked; sure = textEdit20.Text; break;
+                        case 21: chec = checkEdit21.Checked; sure = textEdit21.Text; break;
+                        case 22: chec = checkEdit22.Checked; sure = textEdit22.Text; break;
+                        case 23: chec = checkEdit23.Checked; sure = textEdit23.Text; break;
+                        case 24: chec = checkEdit24.Checked; sure = textEdit24.Text; break;
                     }
-                }
-                else
-                {
-                    // An unchecked slot is sent as 0xFFFF. No time the mask accepts can produce
-                    // that value, because the largest is 1439.
-                    writeBuffer[4] = 0xFF;
-                    writeBuffer[5] = 0xFF;
-                }
-                if (device.Write(writeBuffer))
-                {
-                    HidDeviceData inData = device.Read(HID_TIMEOUT);
-                    if (inData.Status == HidDeviceData.ReadStatus.Success)
+                    int dataIndex = 0;
+                    // Fixed 32-byte report. Bytes 4 and 5 are filled below by index, so the order of
+                    // these writes must not change.
+                    byte[] writeBuffer = new byte[32];
+                    writeBuffer[dataIndex++] = 0x00;                // The first byte is the report number (0).
+                    writeBuffer[dataIndex++] = 37;                  // SYN
+                    writeBuffer[dataIndex++] = 55;                  // CMD
+                    // The slot number is 1–24 and matches the checkEdit/textEdit suffix.
+                    writeBuffer[dataIndex++] = (byte)k;             // Zil İndeksi
+                    writeBuffer[dataIndex++] = 0;                   // Değer Low
+                    writeBuffer[dataIndex++] = 0;                   // Değer High
+                    // Bytes 6–8 and the rest of the buffer stay zero.
+                    writeBuffer[dataIndex++] = 0;
+                    writeBuffer[dataIndex++] = 0;
+                    writeBuffer[dataIndex++] = 0;
+
+                    if (chec)
                     {
-                        byte[] readBuffer = inData.Data;
-                        // The reply must hold at least 9 bytes so that the 6-byte read from index
-                        // 3 stays in range. Byte 1 must be 64 and byte 2 must echo the command
-                        // byte that was sent.
-                        if (readBuffer.Length >= 9 && readBuffer[1] == 64)
+                        // The mask on these boxes limits text to H:MM or HH:MM with hours 0–23 and
+                        // minutes 00–59. For example, "9:05" splits into 9 and 5 and gives 545.
+                        string[] parcalar = sure.Split(':');
+                        int a = Convert.ToInt32(parcalar[0]);
+                        int b = Convert.ToInt32(parcalar[1]);
+                        if (a < 24 || b < 60)
                         {
-                            if (readBuffer[2] == writeBuffer[2])
+                            // Minutes since midnight, low byte first, as BitConverter gives it on
+                            // Windows. For example, "07:30" gives 7*60+30 = 450 = 0x01C2, so byte 4 =
+                            // 0xC2 and byte 5 = 0x01. The mask caps input at 23:59, which is 1439, so
+                            // the value fits in a ushort.
+                            ushort minute = (ushort)((a*60)+b);
+                            byte[] mdata = BitConverter.GetBytes(minute);
+                            writeBuffer[4] = mdata[0];
+                            writeBuffer[5] = mdata[1];
+                        }
+                    }
+                    else
+                    {
+                        // An unchecked slot is sent as 0xFFFF. No time the mask accepts can produce
+                        // that value, because the largest is 1439.
+                        writeBuffer[4] = 0xFF;
+                        writeBuffer[5] = 0xFF;
+                    }
+                    if (device.Write(writeBuffer))
+                    {
+                        HidDeviceData inData = device.Read(HID_TIMEOUT);
+                        if (inData.Status == HidDeviceData.ReadStatus.Success)
+                        {
+                            byte[] readBuffer = inData.Data;
+                            // The reply must hold at least 9 bytes so that the 6-byte read from index
+                            // 3 stays in range. Byte 1 must be 64 and byte 2 must echo the command
+                            // byte that was sent.
+                            if (readBuffer.Length >= 9 && readBuffer[1] == 64)
                             {
-                                string strRecvBuf = Encoding.UTF8.GetString(readBuffer, 3, 6);  // OK\0
-                                string recvBuf = strRecvBuf.Trim();
-                                // Only a reply other than OK stops the remaining slots. A failed
-                                // write, a timed-out read or an unmatched header falls through to
-                                // the next slot.
-                                if (recvBuf == "OK")
+                                if (readBuffer[2] == writeBuffer[2])
                                 {
-                                    // success
-                                    continue;
-                                }
-                                else
-                                {
-                                    // failed, abort
-                                    break;
+                                    string strRecvBuf = Encoding.UTF8.GetString(readBuffer, 3, 6);  // OK\0
+                                    string recvBuf = strRecvBuf.Trim(' ', '\0');
+                                    // Only a reply other than OK stops the remaining slots. A failed
+                                    // write, a timed-out read or an unmatched header falls through to
+                                    // the next slot.
+                                    if (recvBuf == "OK")
+                                    {
+                                        // success
+                                        continue;
+                                    }
+                                    else
+                                    {
+                                        // failed, abort
+                                        break;
+                                    }
                                 }
                             }
                         }
                     }
                 }
-            }
 
-            // This reuses deviceList[selectedDevice], the same handle as device. It must therefore
-            // run before CloseDevice. It runs whether or not the slot loop stopped early.
-            Zilsuresikur();
-            
-            device.CloseDevice();
+                // This reuses deviceList[selectedDevice], the same handle as device. It must therefore
+                // run before CloseDevice. It runs whether or not the slot loop stopped early.
+                Zilsuresikur();
+                // The loop runs to its end unless the device rejected a slot.
+                return k == 25;
+            }
+            finally
+            {
+                device.CloseDevice();
+            }
         }
         /// <summary>
         /// Sends the ring duration in seconds with command 172. It depends on deviceList and
@@ -467,9 +476,9 @@ namespace LorroTia
             // The wait cursor covers the blocking HID calls in alarmKur, which run on the UI
             // thread.
             Cursor.Current = Cursors.WaitCursor;
-            alarmKur();
+            bool kuruldu = alarmKur();
             Cursor.Current = Cursors.Default;
-            MessageBox.Show("ok");
+            if (kuruldu) MessageBox.Show("ok");
         }
 
         private void checkEdit1_CheckedChanged(object sender, EventArgs e)

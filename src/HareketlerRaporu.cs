@@ -83,7 +83,7 @@ namespace LorroTia
             GuardRaporlar Rapor = new GuardRaporlar();
             OleDbConnection baglanti = DataIslemler.ConnectionAccess();
             OleDbDataAdapter adap = new OleDbDataAdapter(genelsql, baglanti);
-            System.Data.DataTable tablo = new System.Data.DataTable();
+            System.Data.DataTable tablo = new System.Data.DataTable("gcdata");
 
             DataSource = tablo;
             DataAdapter = adap;
@@ -91,6 +91,10 @@ namespace LorroTia
             // Fill reads every row into tablo before the connection is closed below.
             adap.Fill(tablo);
 
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (DevExpress.XtraReports.UI.Band band in Bands)
+                foreach (DevExpress.XtraReports.UI.XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
             // The column names after "gcdata." must match the columns genelsql returns, or the
             // label stays empty.
             DDevriye.DataBindings.Add("Text", tablo, "gcdata.AdSoyad");

@@ -59,7 +59,7 @@ namespace LorroTia
             // Only rows whose stored status is exactly this text are loaded, and
             // DAciklama_BeforePrint matches the same literal to swap in the translated text.
             OleDbDataAdapter adtr = new OleDbDataAdapter("select *from TurRaporu Where Aciklama='Kontrol Edilmemiş'", baglanti);
-            DataTable dt = new DataTable();
+            DataTable dt = new DataTable("TurRaporu");
 
             this.DataSource = dt;
             this.DataAdapter = adtr;
@@ -69,10 +69,16 @@ namespace LorroTia
             // GroupHeader2 has Level 1, so Devriye is the outer group and each new value starts a
             // new page; Kimlik groups rows inside it.
             GroupField group = new GroupField("Kimlik");
+            this.GroupHeader1.GroupFields.Clear();
             this.GroupHeader1.GroupFields.Add(group);
 
             GroupField group1 = new GroupField("Devriye");
+            this.GroupHeader2.GroupFields.Clear();
             this.GroupHeader2.GroupFields.Add(group1);
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (Band band in Bands)
+                foreach (XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
 
 
             GDevriye.DataBindings.Add("Text", dt, "TurRaporu.Devriye");

@@ -125,9 +125,8 @@ namespace LorroTia
             // tick, so full opacity is reached on the 14th tick.
             Opacity = 0;
             ProgramOpen.Start();
-            // Takes characters 11 to 15 of the culture's date string. This assumes a 10-character
-            // date and a space, as in "05.03.2024 14:07:09", which gives "14:07".
-            LblOAS.Text = INILblOAS + DateTime.Now.ToString().Substring(11, 5);
+            // The sign-in time as hours and minutes, such as "14:07".
+            LblOAS.Text = INILblOAS + DateTime.Now.ToString("HH:mm");
 
             //PANELLERİN İLK AÇILDIĞINDA RENKLERİ
             panel10.BackgroundImage = global::LorroTia.Properties.Resources.deviceconnectCalismaYuzeyi1;
@@ -402,7 +401,7 @@ namespace LorroTia
             }
             else
             {
-                ProgramOpen.Stop();
+                ProgramClose.Stop();
                 Application.Exit(); // programı kapatıyoruz
             }
         }
@@ -586,6 +585,7 @@ namespace LorroTia
                         {
                             MessageBox.Show(INImsgnofindGuard);
                         }
+                        this.deviceList[this.selectedDevice].CloseDevice();
                     }
                 }
             }
@@ -624,7 +624,7 @@ namespace LorroTia
                             String str2 = System.Text.Encoding.UTF8.GetString(rxgelen, 3, 6);
                             // "ERR" is checked before the bytes are read as minutes, so an error
                             // reply is never taken as a time. It also ends the scan of slots.
-                            if (str2.Trim() == "ERR")
+                            if (str2.Trim(' ', '\0') == "ERR")
                             {
                                 break;  
                             }
@@ -678,7 +678,7 @@ namespace LorroTia
                         if ((rxbuf.Length >= 9) && (rxbuf[1] == 0x40) && (rxbuf[2] == buffer[2]))
                         {
                             String str = System.Text.Encoding.UTF8.GetString(rxbuf, 3, 6);
-                            if (str.Trim() == "OK")
+                            if (str.Trim(' ', '\0') == "OK")
                             {
                                 // Hafiza Temizlendi
                             }
@@ -729,9 +729,9 @@ namespace LorroTia
             DateTime dateformtr;
             dateformtr = Convert.ToDateTime(Tarih);
             dateformtr = DateTime.Parse(Tarih);
-            // The date is rebuilt as "dd.MM.yyyy" and parsed again with the current culture, so
-            // this relies on a culture that reads day.month.year order.
-            dateformtr = Convert.ToDateTime((dateformtr.Date).ToString("dd.MM.yyyy") + " " + Saat);
+            // The date is rebuilt as "yyyy-MM-dd" and parsed again with the invariant culture, so
+            // any culture reads it the same.
+            dateformtr = Convert.ToDateTime((dateformtr.Date).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + " " + Saat, System.Globalization.CultureInfo.InvariantCulture);
             // Returns minutes since the OLE Automation base date. For example, 2000-01-01 00:00
             // has an OADate of 36526, which gives 36526*1440 = 52,597,440 minutes.
             double olayFark = (dateformtr.ToOADate() * 24 * 60);
@@ -836,11 +836,12 @@ namespace LorroTia
                     if (data12.Length > 0)
                     {
                         double DakikaSayisi2 = ZamanBul(data13.Substring(0, 10), data13.Substring(11, 5));
-                        TimeSpan dogruZaman = DateTime.Parse(Saat)
-                                .Subtract(DateTime.Parse(data14));
+                        TimeSpan dogruZaman = DateTime.Parse(tarih)
+                                .Subtract(DateTime.Parse(data13));
                         // Sure keeps the first five characters of the difference between the scan
-                        // time and the active guard's time. For example, 09:15 minus 08:40 is
-                        // 00:35:00, which gives "00:35".
+                        // and the active guard's card, dates included. For example, 09:15 minus
+                        // 08:40 is 00:35:00, which gives "00:35", as does 00:10 minus 23:35 of the
+                        // day before.
                         string zamankoy = dogruZaman.ToString().Substring(0, 5);
                         sorgula = "insert into gcdata (AdSoyad,Kartno,Nokta,Tarih,Saat,GirisNum,DevriyeTarih,DevriyeSaat,Sure,Bilgi,Gun,DevriyeZaman,Zaman) values (";
                         sorgula += "?,?,?,?,?,?,?,?,?,'OK',?,?,?)";
@@ -940,11 +941,14 @@ namespace LorroTia
             int i, n, j;
             int cnt = 0;
             UInt16 MaketSayi = 0;
+            int okunan = 0;
             bool openf = false;
 
             if ((selectedDevice < 0) || (!deviceList[selectedDevice].IsOpen))
             {
                 MessageBox.Show(INImsgnofindGuard);
+                conn.Close();
+                conn.Dispose();
             }
             else
             {
@@ -1018,13 +1022,14 @@ namespace LorroTia
                                     if ((rxbuf.Length >= 9) && (rxbuf[1] == 0x40) && (rxbuf[2] == buffer[2]) && (rxbuf[3] == buffer[5]))
                                     {
                                         String str = System.Text.Encoding.UTF8.GetString(rxbuf, 3, 6);
-                                        if (str.Trim() == "ERR")
+                                        if (str.Trim(' ', '\0') == "ERR")
                                         {
 
                                             // These breaks only leave the two-half loop, so a
                                             // failed half skips that one record and the next index
-                                            // is still tried. datax is fresh for every index, so a
-                                            // skipped half 0 never leaks an earlier card id.
+                                            // is still tried; the reader then keeps its records.
+                                            // datax is fresh for every index, so a skipped half 0
+                                            // never leaks an earlier card id.
                                             break;
                                         }
                                         else
@@ -1080,6 +1085,7 @@ namespace LorroTia
                                                 // event and shock cards mark the newest row already
                                                 // written.
                                                 dataisle(conn, NoktaNo, ramis, saat);
+                                                okunan++;
                                             }
 
                                         }
@@ -1096,9 +1102,12 @@ namespace LorroTia
                             }
                         }
                     }
-                    // This runs once the count reply was accepted and every index has been tried.
-                    // It is not tied to whether each record reached the database.
-                    Kayitsil();// Cihaz hafızasındaki kayıtları siler
+                    // The reader is cleared only when every record was read, so none that was
+                    // skipped is lost.
+                    if (okunan == MaketSayi)
+                    {
+                        Kayitsil();// Cihaz hafızasındaki kayıtları siler
+                    }
                 }
                   
                 string wainiyol = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + @"\OperationsIni\";
@@ -1329,7 +1338,7 @@ namespace LorroTia
                     if ((rxbuf.Length >= 9) && (rxbuf[1] == 0x40) && (rxbuf[2] == buffer[2]))
                     {
                         String str = System.Text.Encoding.UTF8.GetString(rxbuf, 3, 6);
-                        if (str.Trim() == "OK")
+                        if (str.Trim(' ', '\0') == "OK")
                         {
                             ;
                         }
@@ -1359,14 +1368,21 @@ namespace LorroTia
                     if ((rxbuf.Length >= 9) && (rxbuf[1] == 0x40) && (rxbuf[2] == buffer[2]))
                     {
                         // Reply bytes 3 to 8 are year-2000, month, day, hour, minute and second.
-                        // Out-of-range values make the DateTime constructor throw
-                        // ArgumentOutOfRangeException.
-                        DateTime readTime = new DateTime(rxbuf[3] + 2000, rxbuf[4], rxbuf[5], rxbuf[6], rxbuf[7], rxbuf[8]);
-                        string ramis = readTime.ToString();
-                        // Drops the last three characters of the culture's date string, which
-                        // removes ":ss". For example, "05.03.2024 14:07:09" becomes "05.03.2024
-                        // 14:07".
-                        LblMFBK.Text = ramis.Substring(0, ramis.Length - 3);
+                        // A clock that holds no valid date, such as one never set, shows "-";
+                        // SaatSet then sets it.
+                        try
+                        {
+                            DateTime readTime = new DateTime(rxbuf[3] + 2000, rxbuf[4], rxbuf[5], rxbuf[6], rxbuf[7], rxbuf[8]);
+                            string ramis = readTime.ToString();
+                            // Drops the last three characters of the culture's date string, which
+                            // removes ":ss". For example, "05.03.2024 14:07:09" becomes "05.03.2024
+                            // 14:07".
+                            LblMFBK.Text = ramis.Substring(0, ramis.Length - 3);
+                        }
+                        catch (ArgumentOutOfRangeException)
+                        {
+                            LblMFBK.Text = "-";
+                        }
                     }
                     // Any successful read marks the reader connected, even if the reply check
                     // above failed. opreasyon runs the count, battery, shock, production and alarm

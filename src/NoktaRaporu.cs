@@ -84,7 +84,7 @@ namespace LorroTia
             GuardRaporlar grp = new GuardRaporlar();
             OleDbConnection con = DataIslemler.ConnectionAccess();
             OleDbDataAdapter da = new OleDbDataAdapter(genelsql, con);
-            System.Data.DataTable dt = new System.Data.DataTable();
+            System.Data.DataTable dt = new System.Data.DataTable("gcdata");
             this.DataSource = dt;
             this.DataAdapter = da;
             this.DataMember = dt.TableName;
@@ -92,7 +92,12 @@ namespace LorroTia
             // Rows are grouped on the Nokta column. GNokta prints the checkpoint once per group in
             // GroupHeader1.
             DevExpress.XtraReports.UI.GroupField Nokta = new DevExpress.XtraReports.UI.GroupField("Nokta");
+            this.GroupHeader1.GroupFields.Clear();
             this.GroupHeader1.GroupFields.Add(Nokta);
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (Band band in Bands)
+                foreach (XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
             GNokta.DataBindings.Add("Text", dt, "gcdata.Nokta");
             DKartno.DataBindings.Add("Text", dt, "gcdata.Kartno");
             DAdSoyad.DataBindings.Add("Text", dt, "gcdata.AdSoyad");

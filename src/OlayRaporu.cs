@@ -75,7 +75,7 @@ namespace LorroTia
             GuardRaporlar RaporCreate = new GuardRaporlar();
             System.Data.OleDb.OleDbConnection Baglanti = DataIslemler.ConnectionAccess();          
             System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(genelsql, Baglanti);
-            System.Data.DataTable dt = new System.Data.DataTable();
+            System.Data.DataTable dt = new System.Data.DataTable("gcdata");
             // The report is bound to the table before Fill. Fill then adds rows to that same
             // table, so the report and the bindings below see them.
             this.DataSource=dt;
@@ -85,7 +85,12 @@ namespace LorroTia
             // Rows are grouped by the Olay column, so the query must return it. Each group starts
             // with a GNokta header.
             DevExpress.XtraReports.UI.GroupField groupField1 = new DevExpress.XtraReports.UI.GroupField("Olay");//bu bütün kayıtlardan bu kolonadı
+            this.GroupHeader1.GroupFields.Clear();
             this.GroupHeader1.GroupFields.Add(groupField1);
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (DevExpress.XtraReports.UI.Band band in Bands)
+                foreach (DevExpress.XtraReports.UI.XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
             // The query result must provide the columns Nokta, Kartno, AdSoyad, Tarih, Saat, Gun
             // and Olay for these bindings.
             this.GNokta.DataBindings.Add("Text", dt, "gcdata.Nokta");

@@ -61,7 +61,7 @@ namespace LorroTia
             OleDbConnection baglanti = DataIslemler.ConnectionAccess();
             // Rows whose Devriye is 'z' are left out.
             OleDbDataAdapter AdvOgrLisans = new OleDbDataAdapter("select *from TurRaporu where Devriye<>'z'", baglanti);
-            DataTable DtrAdvOgrLisans = new DataTable();
+            DataTable DtrAdvOgrLisans = new DataTable("TurRaporu");
             DataSource = DtrAdvOgrLisans;
             DataAdapter = AdvOgrLisans;
             DataMember = DtrAdvOgrLisans.TableName;
@@ -69,9 +69,15 @@ namespace LorroTia
             // GroupHeader2 has Level 1, so Devriye is the outer group and starts a new page.
             // Kimlik groups rows inside it.
             GroupField groupField2 = new GroupField("Kimlik");
+            GroupHeader1.GroupFields.Clear();
             GroupHeader1.GroupFields.Add(groupField2);
             GroupField groupField3 = new GroupField("Devriye");
+            GroupHeader2.GroupFields.Clear();
             GroupHeader2.GroupFields.Add(groupField3);
+            // A second print binds again, so the bindings of the last one go first.
+            foreach (Band band in Bands)
+                foreach (XRControl kontrol in band.Controls)
+                    kontrol.DataBindings.Clear();
             GDevriye.DataBindings.Add("Text", DtrAdvOgrLisans, "TurRaporu.Devriye");
             GTarih.DataBindings.Add("Text", DtrAdvOgrLisans, "TurRaporu.TurTarih");
             GSaat.DataBindings.Add("Text", DtrAdvOgrLisans, "TurRaporu.TurSaat");

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
 using Xunit;
 
 namespace LorroTia.Tests
@@ -54,6 +57,29 @@ namespace LorroTia.Tests
             {
                 Assert.DoesNotContain(parca, metin);
             }
+        }
+
+        [Theory]
+        [InlineData(typeof(DevriyeRaporu))]
+        [InlineData(typeof(NoktaRaporu))]
+        [InlineData(typeof(OlayRaporu))]
+        [InlineData(typeof(DarbeRaporu))]
+        [InlineData(typeof(HareketlerRaporu))]
+        [InlineData(typeof(TurRaporu))]
+        [InlineData(typeof(KontrolEdilmeyenNoktaRaporu))]
+        public void ReportPreviewedTwicePrintsTheSameRows(Type tur)
+        {
+            Yardim.Calistir("insert into TurRaporu (Kimlik,Devriye,TurTarih,TurSaat,NoktaAdi,Aciklama) values ('1','Ali Veli','2026-12-01 08:00','08:00','Kapı','Kontrol Edilmemiş')");
+            XtraReport rapor = (XtraReport)Activator.CreateInstance(tur);
+            tur.GetField("genelsql").SetValue(rapor, "select gcdata.* from gcdata where Olay <> '' or Darbe <> ''");
+            tur.GetField("tarihsql").SetValue(rapor, "01.12.2026 - 02.12.2026");
+
+            List<string> metinler = Yardim.Onizlemeler(() => { rapor.ShowPreviewDialog(); rapor.ShowPreviewDialog(); });
+
+            Assert.Equal(2, metinler.Count);
+            Assert.Contains("Ali Veli", metinler[0]);
+            Assert.Contains("Kapı", metinler[0]);
+            Assert.Equal(Regex.Matches(metinler[0], "Ali Veli|Kapı").Count, Regex.Matches(metinler[1], "Ali Veli|Kapı").Count);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -120,6 +121,79 @@ namespace LorroTia.Tests
         }
 
         [Fact]
+        public void ImportKeepsTheReaderWhenARecordCannotBeRead()
+        {
+            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
+            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            Okuyucu("00000A0001 2026-12-01 08:00:00", "damaged", "00000B0001 2026-12-01 08:05:00");
+            MasterForm master = Ac(out var mesajlar);
+
+            Yardim.Mesajlar(() => master.opreasyon(true, true, true, true, true, true, true));
+
+            Assert.Equal("Kapı", Yardim.Tablo("select Nokta from gcdata").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(3, File.ReadAllLines(okuyucu).Count(l => l.StartsWith("record=")));
+            Assert.Equal("3", Yardim.Bul<Label>(master, "LblMFVS").Text);
+            Kapat(master);
+        }
+
+        [Fact]
+        public void PatrolPastMidnightKeepsItsDuration()
+        {
+            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
+            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            Okuyucu("00000A0001 2026-12-01 23:50:00", "00000B0001 2026-12-02 00:10:00");
+            MasterForm master = Ac(out var mesajlar);
+
+            Yardim.Mesajlar(() => master.opreasyon(true, true, true, true, true, true, true));
+
+            Assert.Equal(new object[] { "2026-12-02", "00:10", "2026-12-01 23:50", "00:20" },
+                Yardim.Tablo("select Tarih,Saat,DevriyeTarih,Sure from gcdata").Rows.Cast<DataRow>().Single().ItemArray);
+            Kapat(master);
+        }
+
+        [Fact]
+        public void ImportUnderAMonthFirstCultureKeepsTheTimes()
+        {
+            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
+            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            Okuyucu("00000A0001 2026-12-01 08:00:00", "00000B0001 2026-12-01 08:05:00");
+            CultureInfo kultur = CultureInfo.DefaultThreadCurrentCulture, simdiki = CultureInfo.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                MasterForm master = Ac(out var mesajlar);
+                Yardim.Mesajlar(() => master.opreasyon(true, true, true, true, true, true, true));
+                Kapat(master);
+
+                Func<DateTime, string> dakika = t => (t.ToOADate() * 24 * 60).ToString();
+                Assert.Equal(new object[] { dakika(new DateTime(2026, 12, 1, 8, 0, 0)), dakika(new DateTime(2026, 12, 1, 8, 5, 0)) },
+                    Yardim.Tablo("select DevriyeZaman,Zaman from gcdata").Rows.Cast<DataRow>().Single().ItemArray);
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = kultur;
+                System.Threading.Thread.CurrentThread.CurrentCulture = simdiki;
+            }
+        }
+
+        [Fact]
+        public void ClockNeverSetShowsADashAndIsSet()
+        {
+            Okuyucu("00000A0001 2026-12-01 08:00:00");
+            File.WriteAllLines(okuyucu, File.ReadAllLines(okuyucu).Select(l => l.StartsWith("clock-offset=") ? "clock-offset=-" : l));
+
+            MasterForm master = Ac(out var mesajlar);
+
+            Assert.Empty(mesajlar);
+            Assert.Equal("-", Yardim.Bul<Label>(master, "LblMFBK").Text);
+            Assert.Equal("1", Yardim.Bul<Label>(master, "LblMFVS").Text);
+            Assert.Contains("clock-offset=0", File.ReadAllLines(okuyucu));
+            // The reader was closed again, so the next query opens it.
+            Assert.Empty(Yardim.Mesajlar(() => master.opreasyon(false, true, true, true, true, true, true)));
+            Kapat(master);
+        }
+
+        [Fact]
         public void DefinitionsOpenOnlyWithThePassword()
         {
             Okuyucu();
@@ -169,6 +243,36 @@ namespace LorroTia.Tests
             MasterForm master = Ac(out var mesajlar);
             Assert.Equal(Yardim.Dil("MasterForm", "msgYes"), Yardim.Bul<Label>(master, "label24").Text);
             Kapat(master);
+        }
+
+        [Fact]
+        public void SlotWithoutTimeLeavesTheReaderFree()
+        {
+            Okuyucu();
+            using (GuardAlarmTanim form = new GuardAlarmTanim())
+            {
+                form.Show();
+                Yardim.Bul<CheckEdit>(form, "checkEdit1").Checked = true;
+                Yardim.Bul<TextEdit>(form, "textEdit25").Text = "30";
+                Button kur = Yardim.Bul<Button>(form, "button6");
+
+                Assert.Throws<FormatException>(() => kur.PerformClick());
+                Yardim.Bul<TextEdit>(form, "textEdit1").Text = "9:05";
+                Assert.Equal(new[] { "ok" }, Yardim.Mesajlar(() => kur.PerformClick()));
+            }
+
+            Assert.Contains("alarms=09:05," + string.Join(",", Enumerable.Repeat("-", 23)), File.ReadAllLines(okuyucu));
+        }
+
+        [Fact]
+        public void AlarmsWithoutReaderAreNotReportedSet()
+        {
+            Environment.SetEnvironmentVariable("GUARD_READER", null);
+            using (GuardAlarmTanim form = new GuardAlarmTanim())
+            {
+                form.Show();
+                Assert.Equal(new[] { Yardim.Dil("RingForm", "msgnofindGuard") }, Yardim.Mesajlar(() => Yardim.Bul<Button>(form, "button6").PerformClick()));
+            }
         }
     }
 }

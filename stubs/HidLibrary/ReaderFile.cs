@@ -1,7 +1,8 @@
 // Stand-in for the guard reader itself (a HID device, VID 0x04D8 / PID 0x0015, that can't be had
 // here). When the environment variable GUARD_READER names a reader file, HidDevices.Enumerate
 // also yields this reader. It answers the reader's protocol from that file and writes every
-// change back to it; while the file is missing the reader does not answer.
+// change back to it; while the file is missing the reader does not answer. Like the device, it
+// is opened by one handle at a time (the program always opens it exclusively).
 //
 // Requests and replies are 32-byte reports: [0] report id 0, [1] 0x25 in a request and 0x40 in
 // a reply, [2] the command (echoed), [3..] arguments or payload.
@@ -11,10 +12,11 @@
 //   0x36 read and 0x37 write an alarm slot 1..24 (minutes since midnight, 0xFFFF unset);
 //   0xAC ring duration in seconds; 0x38 read record (index 1..count, half 0: the card id's five
 //   bytes, last hex pair first; half 1: seconds since 2000-01-01 00:00:00). Text replies are
-//   "GrdMka", "OK" and "ERR", padded with spaces to six bytes; numbers are little-endian.
+//   "GrdMka", "OK" and "ERR", the rest of the report left zero; numbers are little-endian.
 //
 // The reader file is plain text, one "key=value" a line; lines starting with # are comments:
-//   clock-offset=0                 seconds the reader's clock runs ahead of the PC's
+//   clock-offset=0                 seconds the reader's clock runs ahead of the PC's, or - for
+//                                  a clock that was never set (it reads all zeros until set)
 //   battery=4                      battery level 0..5
 //   shocks=2                       shock count
 //   production-day=7305            production date as days since 2000-01-01
@@ -23,7 +25,8 @@
 //   ring=10                        ring duration in seconds
 //   record=0504030201 2026-12-01 08:00:00
 //                                  a stored record: the card id as the database keys it (hex)
-//                                  and its time; one line per record, in the order read
+//                                  and its time; one line per record, in the order read;
+//   record=damaged                 a stored record the reader cannot read back (answers ERR)
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -41,11 +44,12 @@ namespace HidLibrary
 
         readonly string dosya;
         readonly Queue<byte[]> yanitlar = new Queue<byte[]>();
+        static readonly HashSet<string> acikDosyalar = new HashSet<string>(StringComparer.Ordinal);
         bool acik;
         DateTime okunan;
 
         // What the file holds.
-        long saatFarki;
+        long? saatFarki;
         int pil, darbe, uretimGunu, seriNo, zilSuresi;
         readonly int[] alarmlar = new int[24];
         readonly List<KeyValuePair<string, DateTime>> kayitlar = new List<KeyValuePair<string, DateTime>>();
@@ -67,11 +71,21 @@ namespace HidLibrary
 
         public override void OpenDevice(DeviceMode readMode, DeviceMode writeMode, ShareMode shareMode)
         {
-            acik = true;
+            lock (acikDosyalar)
+            {
+                acik = acik || acikDosyalar.Add(Path.GetFullPath(dosya));
+            }
         }
 
         public override void CloseDevice()
         {
+            lock (acikDosyalar)
+            {
+                if (acik)
+                {
+                    acikDosyalar.Remove(Path.GetFullPath(dosya));
+                }
+            }
             acik = false;
             yanitlar.Clear();
         }
@@ -111,7 +125,11 @@ namespace HidLibrary
                     Metin(yanit, "GrdMka");
                     break;
                 case 0x21:
-                    DateTime saat = Simdi().AddSeconds(saatFarki);
+                    if (saatFarki == null)
+                    {
+                        break;
+                    }
+                    DateTime saat = Simdi().AddSeconds(saatFarki.Value);
                     yanit[3] = (byte)(saat.Year - 2000);
                     yanit[4] = (byte)saat.Month;
                     yanit[5] = (byte)saat.Day;
@@ -172,6 +190,11 @@ namespace HidLibrary
                         break;
                     }
                     KeyValuePair<string, DateTime> kayit = kayitlar[sira - 1];
+                    if (kayit.Key == null)
+                    {
+                        Metin(yanit, "ERR");
+                        break;
+                    }
                     yanit[3] = istek[5];
                     if (istek[5] == 0)
                     {
@@ -200,11 +223,11 @@ namespace HidLibrary
         }
 
         /// <summary>
-        /// A text reply fills bytes 3..8, padded with spaces.
+        /// A text reply starts at byte 3; the bytes after it stay zero.
         /// </summary>
         static void Metin(byte[] yanit, string metin)
         {
-            Encoding.ASCII.GetBytes(metin.PadRight(6)).CopyTo(yanit, 3);
+            Encoding.ASCII.GetBytes(metin).CopyTo(yanit, 3);
         }
 
         static void Sayi(byte[] yanit, int konum, int deger)
@@ -233,7 +256,7 @@ namespace HidLibrary
                 string deger = s.Substring(esit + 1).Trim();
                 switch (s.Substring(0, esit).Trim())
                 {
-                    case "clock-offset": saatFarki = long.Parse(deger, Kultur); break;
+                    case "clock-offset": saatFarki = deger == "-" ? (long?)null : long.Parse(deger, Kultur); break;
                     case "battery": pil = int.Parse(deger, Kultur); break;
                     case "shocks": darbe = int.Parse(deger, Kultur); break;
                     case "production-day": uretimGunu = int.Parse(deger, Kultur); break;
@@ -247,6 +270,11 @@ namespace HidLibrary
                         }
                         break;
                     case "record":
+                        if (deger == "damaged")
+                        {
+                            kayitlar.Add(new KeyValuePair<string, DateTime>(null, DateTime.MinValue));
+                            break;
+                        }
                         string kart = deger.Substring(0, deger.IndexOf(' '));
                         kayitlar.Add(new KeyValuePair<string, DateTime>(kart, DateTime.ParseExact(deger.Substring(kart.Length).Trim(), TarihBicimi, Kultur)));
                         break;
@@ -259,7 +287,7 @@ namespace HidLibrary
             List<string> satirlar = new List<string>
             {
                 "# Guard reader (stand-in): see stubs/HidLibrary/ReaderFile.cs",
-                "clock-offset=" + saatFarki.ToString(Kultur),
+                "clock-offset=" + (saatFarki == null ? "-" : saatFarki.Value.ToString(Kultur)),
                 "battery=" + pil.ToString(Kultur),
                 "shocks=" + darbe.ToString(Kultur),
                 "production-day=" + uretimGunu.ToString(Kultur),
@@ -267,7 +295,7 @@ namespace HidLibrary
                 "alarms=" + string.Join(",", alarmlar.Select(a => a == 0xFFFF ? "-" : TimeSpan.FromMinutes(a).ToString(@"hh\:mm", Kultur))),
                 "ring=" + zilSuresi.ToString(Kultur)
             };
-            satirlar.AddRange(kayitlar.Select(k => "record=" + k.Key + " " + k.Value.ToString(TarihBicimi, Kultur)));
+            satirlar.AddRange(kayitlar.Select(k => "record=" + (k.Key == null ? "damaged" : k.Key + " " + k.Value.ToString(TarihBicimi, Kultur))));
             File.WriteAllLines(dosya, satirlar);
             okunan = File.GetLastWriteTimeUtc(dosya);
         }

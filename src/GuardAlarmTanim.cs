@@ -473,6 +473,11 @@ namespace LorroTia
 
         private void button6_Click(object sender, EventArgs e)
         {
+            // As on save, an empty duration is not sent.
+            if (textEdit25.Text.ToString().Length == 0)
+            {
+                MessageBox.Show(INImsgAlarmTime); return;
+            }
             // The wait cursor covers the blocking HID calls in alarmKur, which run on the UI
             // thread.
             Cursor.Current = Cursors.WaitCursor;

@@ -246,16 +246,18 @@ namespace LorroTia.Tests
         }
 
         [Fact]
-        public void SlotWithoutTimeLeavesTheReaderFree()
+        public void IncompleteAlarmsLeaveTheReaderFree()
         {
             Okuyucu();
             using (GuardAlarmTanim form = new GuardAlarmTanim())
             {
                 form.Show();
                 Yardim.Bul<CheckEdit>(form, "checkEdit1").Checked = true;
-                Yardim.Bul<TextEdit>(form, "textEdit25").Text = "30";
                 Button kur = Yardim.Bul<Button>(form, "button6");
 
+                Assert.Equal(new[] { Yardim.Dil("RingForm", "msgAlarmTime") }, Yardim.Mesajlar(() => kur.PerformClick()));
+                Yardim.Bul<TextEdit>(form, "textEdit25").Text = "30";
+                // A checked slot without a time throws, and the reader is closed all the same.
                 Assert.Throws<FormatException>(() => kur.PerformClick());
                 Yardim.Bul<TextEdit>(form, "textEdit1").Text = "9:05";
                 Assert.Equal(new[] { "ok" }, Yardim.Mesajlar(() => kur.PerformClick()));
@@ -271,6 +273,7 @@ namespace LorroTia.Tests
             using (GuardAlarmTanim form = new GuardAlarmTanim())
             {
                 form.Show();
+                Yardim.Bul<TextEdit>(form, "textEdit25").Text = "30";
                 Assert.Equal(new[] { Yardim.Dil("RingForm", "msgnofindGuard") }, Yardim.Mesajlar(() => Yardim.Bul<Button>(form, "button6").PerformClick()));
             }
         }

@@ -56,7 +56,7 @@ namespace HidLibrary
 
         public ReaderFile(string dosya)
         {
-            this.dosya = dosya;
+            this.dosya = Path.GetFullPath(dosya);
         }
 
         public override HidDeviceAttributes Attributes
@@ -73,7 +73,7 @@ namespace HidLibrary
         {
             lock (acikDosyalar)
             {
-                acik = acik || acikDosyalar.Add(Path.GetFullPath(dosya));
+                acik = acik || acikDosyalar.Add(dosya);
             }
         }
 
@@ -83,7 +83,7 @@ namespace HidLibrary
             {
                 if (acik)
                 {
-                    acikDosyalar.Remove(Path.GetFullPath(dosya));
+                    acikDosyalar.Remove(dosya);
                 }
             }
             acik = false;

@@ -56,6 +56,15 @@ namespace LorroTia.Tests
             Yardim.Calistir(sql);
         }
 
+        /// <summary>
+        /// The guard card 00000A0001 (Ali Veli) and the checkpoint card 00000B0001 (Kapı).
+        /// </summary>
+        static void BekciVeKapi()
+        {
+            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
+            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+        }
+
         [Fact]
         public void StatusBoxesShowTheReader()
         {
@@ -81,8 +90,7 @@ namespace LorroTia.Tests
         [Fact]
         public void ImportFilesEachCardAndClearsTheReader()
         {
-            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
-            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            BekciVeKapi();
             Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Depo','00000B0002')");
             Calistir("insert into olaytanim (OlayTanimKartAd,OlayTanimKartId) values ('Yangın','00000C0001')");
             Okuyucu("00000A0001 2026-12-01 08:00:00", "00000B0001 2026-12-01 08:05:00",
@@ -123,8 +131,7 @@ namespace LorroTia.Tests
         [Fact]
         public void ImportKeepsTheReaderWhenARecordCannotBeRead()
         {
-            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
-            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            BekciVeKapi();
             Okuyucu("00000A0001 2026-12-01 08:00:00", "damaged", "00000B0001 2026-12-01 08:05:00");
             MasterForm master = Ac(out var mesajlar);
 
@@ -139,8 +146,7 @@ namespace LorroTia.Tests
         [Fact]
         public void PatrolPastMidnightKeepsItsDuration()
         {
-            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
-            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            BekciVeKapi();
             Okuyucu("00000A0001 2026-12-01 23:50:00", "00000B0001 2026-12-02 00:10:00");
             MasterForm master = Ac(out var mesajlar);
 
@@ -154,8 +160,7 @@ namespace LorroTia.Tests
         [Fact]
         public void ImportUnderAMonthFirstCultureKeepsTheTimes()
         {
-            Calistir("insert into bekciler (BekciAd,BekciKartId,Aktif) values ('Ali Veli','00000A0001','H')");
-            Calistir("insert into noktalar (NoktaAdi,NoktaKartId) values ('Kapı','00000B0001')");
+            BekciVeKapi();
             Okuyucu("00000A0001 2026-12-01 08:00:00", "00000B0001 2026-12-01 08:05:00");
             CultureInfo kultur = CultureInfo.DefaultThreadCurrentCulture, simdiki = CultureInfo.CurrentCulture;
             CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
